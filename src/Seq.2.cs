@@ -1,0 +1,13 @@
+using System.Collections;
+using System.Collections.Generic;
+
+namespace SolroLor.Elevate
+{
+    /// <summary>
+    /// A utility class for creating <see cref="IEnumerable{T}"/> sequences based
+    /// on single objects, existing sequences, or mixes of both.
+    /// </summary>
+    public static partial class Seq
+    {
+    }
+}
