@@ -3,8 +3,6 @@ namespace SolroLor.Elevate
 using System.Collections.Generic;
 using System.ComponentModel;
 
-[Browsable(false)]
-[EditorBrowsable(EditorBrowsableState.Never)]
 public static partial class
   Seq {
 
