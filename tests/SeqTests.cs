@@ -26,14 +26,13 @@ namespace SolroLor.Elevate.Tests
         [Fact]
         public void EveryPrependOverloadKeepsItsOrder()
         {
-            int[] TwoFrom(int a) => new[] { a, a + 1 };
             var expected = Enumerable.Range(1, 9);
-            Assert.Equal(expected.Take(5), Seq.prepend(TwoFrom(1), 3, 4, new[] { 5 }));
-            Assert.Equal(expected.Take(7), Seq.prepend(1, 2, TwoFrom(3), 5, 6, new[] { 7 }));
-            Assert.Equal(expected.Take(8), Seq.prepend(1, 2, 3, TwoFrom(4), 6, 7, new[] { 8 }));
-            Assert.Equal(expected, Seq.prepend(1, 2, 3, 4, TwoFrom(5), 7, 8, new[] { 9 }));
-            Assert.Equal(expected.Take(6), Seq.prepend(TwoFrom(1), 3, 4, 5, new[] { 6 }));
-            Assert.Equal(expected.Take(7), Seq.prepend(1, TwoFrom(2), 4, 5, 6, new[] { 7 }));
+            Assert.Equal(expected.Take(5), Seq.prepend(Seq.pair(1, 2), 3, 4, new[] { 5 }));
+            Assert.Equal(expected.Take(7), Seq.prepend(1, 2, Seq.pair(3, 4), 5, 6, new[] { 7 }));
+            Assert.Equal(expected.Take(8), Seq.prepend(1, 2, 3, Seq.pair(4, 5), 6, 7, new[] { 8 }));
+            Assert.Equal(expected, Seq.prepend(1, 2, 3, 4, Seq.pair(5, 6), 7, 8, new[] { 9 }));
+            Assert.Equal(expected.Take(6), Seq.prepend(Seq.pair(1, 2), 3, 4, 5, new[] { 6 }));
+            Assert.Equal(expected.Take(7), Seq.prepend(1, Seq.pair(2, 3), 4, 5, 6, new[] { 7 }));
         }
 
         [Fact]
