@@ -1,7 +1,6 @@
 namespace SolroLor.Elevate
 {
 using System.Collections.Generic;
-using System.ComponentModel;
 
 public static partial class
   Seq {
